@@ -7,7 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// Each stub spells out the operator call and the matching StaticFunctionInvoker generic
 		/// type in concrete form. An ahead-of-time compiler then emits native code for them, and
 		/// the visual scripts can reach them through reflection at runtime. The invoker is built
-		/// with a null delegate because only its closed generic type matters here, not a working
+		/// with a null MethodInfo because only its closed generic type matters here, not a working
 		/// target. Both Invoke overloads are named so that the per-argument path and the
 		/// no-argument path are each instantiated. Deleting either call can leave that path without
 		/// compiled code in an AOT build.
