@@ -18,15 +18,14 @@ namespace Unity.VisualScripting.Generated.Aot {
             // Typed as UnityEngine.Object, not Graphic, because the UI components inherit ==, !=
             // and the bool conversion from UnityEngine.Object, which is where the operator methods
             // are declared.
-            UnityEngine.Object a = default;
+            UnityEngine.Object left = default;
             // Both operands stay at their default of null. Their values play no part; only the
             // compiled call matters.
-            UnityEngine.Object g = default;
+            UnityEngine.Object right = default;
             // Writing the comparison in source makes the compiler bind UnityEngine.Object's
             // op_Equality, giving the stripper and the ahead-of-time compiler a static reference
-            // that keeps it. The result is discarded, and the warning for the unused local is
-            // disabled at the top of the file.
-            var __unused__ = a == g;
+            // that keeps it. The result is discarded.
+            _ = left == right;
             // Building the generic invoker with these exact type arguments makes the ahead-of-time
             // compiler emit native code for StaticFunctionInvoker<Object, Object, bool>. A script
             // graph that calls the operator through reflection at run time needs that
@@ -39,7 +38,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             // Passes the operands with their exact static types, so the typed Invoke overload is
             // compiled for this instantiation. The leading null fills the target slot, which a
             // static operator does not use.
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             // Calls the other Invoke overload as well, so both entry points a graph may go through
             // exist in the native build for this instantiation.
             invoker.Invoke(null);
@@ -50,13 +49,13 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [Preserve]
         public static void UnityEngine_UI_Graphic_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
             // Binds UnityEngine.Object's op_Inequality. That is a separate method from
             // op_Equality, so keeping == does not keep !=.
-            var __unused__ = a != g;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -66,16 +65,16 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Implicit() {
-            UnityEngine.Object a = default;
+            UnityEngine.Object operand = default;
             // The cast binds UnityEngine.Object's implicit operator bool. The value is thrown
             // away, since only the reference to the operator is wanted.
-            var __unused__ = ((System.Boolean)a);
+            _ = (System.Boolean)operand;
             // Takes two type arguments, Object to bool, because the conversion has one operand.
             // This is a different generic instantiation from the one the comparison stubs use, so
             // it has to be kept separately.
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
             // One operand after the null target, matching the unary conversion.
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             // Compiles the other Invoke overload for the Object-to-bool instantiation as well.
             invoker.Invoke(null);
         }
@@ -86,202 +85,202 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Image_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Image_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Image_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_InputField_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_InputField_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_InputField_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -291,54 +290,54 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [Preserve]
         public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_LayoutElement_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_LayoutElement_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_LayoutElement_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -347,80 +346,80 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [Preserve]
         public static void UnityEngine_UI_LayoutGroup_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_LayoutGroup_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_LayoutGroup_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -429,140 +428,140 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Equality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a == g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Inequality() {
-            UnityEngine.Object a = default;
-            UnityEngine.Object g = default;
-            var __unused__ = a != g;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a, g);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Selectable_op_Implicit() {
-            UnityEngine.Object a = default;
-            var __unused__ = ((System.Boolean)a);
+            UnityEngine.Object operand = default;
+            _ = (System.Boolean)operand;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, a);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         #endregion
