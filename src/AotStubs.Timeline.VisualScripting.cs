@@ -1,8 +1,6 @@
 using System;
 namespace Unity.VisualScripting.Generated.Aot
 {
-    using UnityObject = UnityEngine.Object;
-
     public partial class AotStubs
     {
         /// <summary>
